@@ -1,0 +1,9 @@
+namespace Drarevio.BE
+{
+    /// <summary>
+    /// Internal with no members, so it cannot be used outside this assembly.
+    /// </summary>
+    class bePartesOrdenServicio
+    {
+    }
+}
